@@ -1,0 +1,6 @@
+namespace BrimeNexDTO.BLL
+{
+    public class CreditCardTokenResponse
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace DorvoFen
+{
+    public class CustomerCallsMessagesManager
+    {
+    }
+
+    public class Dashbord
+    {
+    }
+}

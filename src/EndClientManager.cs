@@ -1,0 +1,6 @@
+namespace EndClientManager
+{
+    public class EndClienSmsState
+    {
+    }
+}

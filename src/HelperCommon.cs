@@ -1,0 +1,12 @@
+using System;
+
+namespace HelperCommon
+{
+    public class GeneralListItems
+    {
+    }
+
+    public class SerializedExceptionExtensionAttribute : Attribute
+    {
+    }
+}
