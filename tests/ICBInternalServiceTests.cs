@@ -73,5 +73,24 @@ namespace DorvoFen.Tests
                 Assert.Null(client.GetCompanyID2Customer(5));
             });
         }
+
+        [Fact]
+        public void ExceptionOfTheServiceReachesTheClientAsExceptionDetail()
+        {
+            WithClient((name, args) =>
+            {
+                if (args[0] == null)
+                    throw new ArgumentNullException("c", "no customer");
+                return 3;
+            }, client =>
+            {
+                var fault = Assert.Throws<FaultException<ExceptionDetail>>(() => client.SaveCustomer(null));
+                var message = new ArgumentNullException("c", "no customer").Message;
+                Assert.Equal(message, fault.Message);
+                Assert.Equal("System.ArgumentNullException", fault.Detail.Type);
+                Assert.Equal(message, fault.Detail.Message);
+                Assert.Equal(3, client.SaveCustomer(new Customer()));
+            });
+        }
     }
 }
